@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 
 public class Example
 {
@@ -8,8 +7,10 @@ public class Example
         object[] scripts = { new Web(), new Salir() };
         foreach (string name in args)
         {
-            object script = scripts.First(s => s.GetType().GetMethod(name, Type.EmptyTypes) != null);
-            script.GetType().GetMethod(name, Type.EmptyTypes).Invoke(script, null);
+            foreach (object script in scripts)
+            {
+                script.GetType().GetMethod(name, Type.EmptyTypes)?.Invoke(script, null);
+            }
         }
     }
 }
